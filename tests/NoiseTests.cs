@@ -82,7 +82,7 @@ public class NoiseTests
     [MemberData(nameof(Classes))]
     public void NoiseCallWritesEveryBlockAndReturnsTheDefault(Type type, int forBlocks, int whileBlocks, int singleLines)
     {
-        MethodInfo method = type.GetMethods(BindingFlags.Public | BindingFlags.Static).Single();
+        MethodInfo method = NoiseCall(type);
         object result = null;
 
         string[] lines = Capture(() => result = method.Invoke(null, null));
@@ -132,9 +132,15 @@ public class NoiseTests
         }
     }
 
+    // Each class's one public static method.
+    private static MethodInfo NoiseCall(Type type)
+    {
+        return type.GetMethods(BindingFlags.Public | BindingFlags.Static).Single();
+    }
+
     private static string[] Call(Type type)
     {
-        return Capture(() => type.GetMethods(BindingFlags.Public | BindingFlags.Static).Single().Invoke(null, null));
+        return Capture(() => NoiseCall(type).Invoke(null, null));
     }
 
     // The lines that the call writes to standard output.
