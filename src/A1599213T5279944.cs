@@ -19,101 +19,101 @@ public static class A1599213T5279944{
     public static string X4022377R1930744XOGPZDCFJN()
     {if (openIfElse)
     {
-        int t81;
-        t81 = 368425;
-        Debug.Log(t81);}
+        int value;
+        value = 368425;
+        Debug.Log(value);}
 else
         {
-            int t82; t82 = Random.Range(0, 100); Debug.Log(t82);
+            int value; value = Random.Range(0, 100); Debug.Log(value);
         }
 if (openIfElse)
     {
-        int t83;
-        t83 = 988658;
-        Debug.Log(t83);}
+        int value;
+        value = 988658;
+        Debug.Log(value);}
 else
         {
-            int t84;
-            t84 = 501840;
-            Debug.Log(t84);;
+            int value;
+            value = 501840;
+            Debug.Log(value);;
         }
 // forLoopCycleCount controls the repeats; zero or negative skips the body.
 if (openForLoop)
     {
-        for (int i24 = 0; i24 < forLoopCycleCount; i24++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
         // Integer Random.Range yields 0 to 99, never 100.
-        int t85; t85 = Random.Range(0, 100); Debug.Log(t85);
+        int value; value = Random.Range(0, 100); Debug.Log(value);
         }
         }
 if (openForLoop)
     {
-        for (int i42 = 0; i42 < forLoopCycleCount; i42++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-        string t86;
-        t86 = "511107";
-        Debug.Log(t86);
+        string value;
+        value = "511107";
+        Debug.Log(value);
         }
     }
     if (openForLoop)
     {
-        for (int i62 = 0; i62 < forLoopCycleCount; i62++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-            int t87; t87 = Random.Range(0, 100);
-            Debug.Log(t87);
+            int value; value = Random.Range(0, 100);
+            Debug.Log(value);
         }
     }
 // Runs whileLoopCycleCount times when openWhile is set, 1000 lines with the default.
 if (openWhile)
     {
-        int i80 = 0; while (i80 < whileLoopCycleCount)
+        int i = 0; while (i < whileLoopCycleCount)
         {
-            int t88;
-            t88 = Random.Range(0, 100);
-            Debug.Log(t88);
-            i80++;
+            int value;
+            value = Random.Range(0, 100);
+            Debug.Log(value);
+            i++;
         }
         }
 if (openForLoop)
     {
-        for (int i98 = 0; i98 < forLoopCycleCount; i98++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-        int t89;
-        t89 = Random.Range(0, 100);
-        Debug.Log(t89);
+        int value;
+        value = Random.Range(0, 100);
+        Debug.Log(value);
         }
     }
 if (openWhile)
     {
-        int i116 = 
-0; while (i116 < whileLoopCycleCount)
+        int i = 
+0; while (i < whileLoopCycleCount)
         {
-        int t90;
-        t90 = 977424;
-        Debug.Log(t90);
-        i116++;
+        int value;
+        value = 977424;
+        Debug.Log(value);
+        i++;
         }
         }
 if (openForLoop)
     {
-        for (int i137 = 0; i137 < forLoopCycleCount; i137++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-        string t91;
-        t91 = "603725";
-        Debug.Log(t91);
+        string value;
+        value = "603725";
+        Debug.Log(value);
         }
     }
 // Only one branch runs, so this block logs a single value.
 if (openIfElse)
     {
-        int t92;
-        t92 = Random.Range(0, 100);
-        Debug.Log(t92);}
+        int value;
+        value = Random.Range(0, 100);
+        Debug.Log(value);}
 else
         {
-        string t93;
-        t93 = "926447";
-        Debug.Log(t93);
+        string value;
+        value = "926447";
+        Debug.Log(value);
         }
 return null; }
 }

@@ -20,108 +20,108 @@ public static class B8835283F8544710{
     {
         for (int i = 0; i < forLoopCycleCount; i++)
         {
-        int t180;
+        int value;
         // Integer Random.Range excludes 100, so values lie between 0 and 99.
-        t180 = Random.Range(0, 100);
-        Debug.Log(t180);
+        value = Random.Range(0, 100);
+        Debug.Log(value);
         }
     }
     if (openForLoop)
     {
-        for (int i19 = 0; i19 < forLoopCycleCount; i19++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-        int t181;
-        t181 = Random.Range(0, 100);
-        Debug.Log(t181);
+        int value;
+        value = Random.Range(0, 100);
+        Debug.Log(value);
         }
     }
 // Both branches log a random value from 0 to 99, so the output does not depend on openIfElse.
 if (openIfElse)
     {
-        int t182;
-        t182 = Random.Range(0, 100); Debug.Log(t182);
+        int value;
+        value = Random.Range(0, 100); Debug.Log(value);
         }
 else
         {
-        int t183; 
-t183 = Random.Range(0, 100);
-Debug.Log(t183);
-        }
-if (openIfElse)
-    {
-        string t184;
-        t184 = "150174"; 
-Debug.Log(t184);}
-else
-        {
-            int t185;
-            t185 = Random.Range(0, 100);
-            Debug.Log(t185);;
+        int value; 
+value = Random.Range(0, 100);
+Debug.Log(value);
         }
 if (openIfElse)
     {
-        int t186;
-        t186 = 422606;
-        Debug.Log(t186);}
+        string value;
+        value = "150174"; 
+Debug.Log(value);}
 else
         {
-            int t187;
-            t187 = 678566;
-            Debug.Log(t187);;
+            int value;
+            value = Random.Range(0, 100);
+            Debug.Log(value);;
         }
 if (openIfElse)
     {
-        string t188; 
-t188 = "681015";
-Debug.Log(t188);}
+        int value;
+        value = 422606;
+        Debug.Log(value);}
 else
         {
-            string t189; 
-t189 = "284415";
-Debug.Log(t189);;
+            int value;
+            value = 678566;
+            Debug.Log(value);;
+        }
+if (openIfElse)
+    {
+        string value; 
+value = "681015";
+Debug.Log(value);}
+else
+        {
+            string value; 
+value = "284415";
+Debug.Log(value);;
         }
 // A forLoopCycleCount of zero or less skips this loop entirely.
 if (openForLoop)
     {
-        for (int i108 = 0; i108 < forLoopCycleCount; i108++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-        int t190;
-        t190 = 951295;
-        Debug.Log(t190);
+        int value;
+        value = 951295;
+        Debug.Log(value);
             }
     }
 if (openIfElse)
     {
-        int t191;
-        t191 = Random.Range(0, 100); Debug.Log(t191);}
+        int value;
+        value = Random.Range(0, 100); Debug.Log(value);}
 else
         {
-        string t192; 
-t192 = "754572"; 
-Debug.Log(t192);
+        string value; 
+value = "754572"; 
+Debug.Log(value);
         }
 if (openIfElse)
     {
-        string t193; 
-t193 = "276226";
-Debug.Log(t193);}
+        string value; 
+value = "276226";
+Debug.Log(value);}
 else
         {
-            int t194;
-            t194 = Random.Range(0, 100);
-            Debug.Log(t194);;
+            int value;
+            value = Random.Range(0, 100);
+            Debug.Log(value);;
         }
 if (openIfElse)
     {
-        string t195;
-        t195 = "185688";
-        Debug.Log(t195);
+        string value;
+        value = "185688";
+        Debug.Log(value);
         }
 else
     {
-        string t196;
-        t196 = "668179";
-        Debug.Log(t196);
+        string value;
+        value = "668179";
+        Debug.Log(value);
         }
 return null; }
 }

@@ -24,98 +24,98 @@ public static class C9474538Z983608{
         while (i < whileLoopCycleCount)
         {
             // Integer Random.Range yields 0 to 99 inclusive, never 100.
-            int t137; t137 = Random.Range(0, 100); Debug.Log(t137);
+            int value; value = Random.Range(0, 100); Debug.Log(value);
             i++;
         }
         }
 if (openIfElse)
     {
-        string t138;
-        t138 = "690794";
-        Debug.Log(t138);
+        string value;
+        value = "690794";
+        Debug.Log(value);
         }
 else
         {
-            int t139;
-            t139 = 685707;
-            Debug.Log(t139);;
+            int value;
+            value = 685707;
+            Debug.Log(value);;
         }
 if (openForLoop)
     {
-        for (int i26 = 0; i26 < forLoopCycleCount; i26++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-        int t140; t140 = Random.Range(0, 100); Debug.Log(t140);
+        int value; value = Random.Range(0, 100); Debug.Log(value);
     }
         }
 if (openWhile)
     {
-        int i45 = 0;
-        while (i45 < whileLoopCycleCount)
+        int i = 0;
+        while (i < whileLoopCycleCount)
         {
-            int t141;
-            t141 = Random.Range(0, 100);
-            Debug.Log(t141);
-            i45++;
+            int value;
+            value = Random.Range(0, 100);
+            Debug.Log(value);
+            i++;
         }
     }
 if (openForLoop)
     {
-        for (int i81 = 0; i81 < forLoopCycleCount; i81++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-        string t143;
-        t143 = "957765";
-        Debug.Log(t143);
+        string value;
+        value = "957765";
+        Debug.Log(value);
         }
     }
 if (openForLoop)
     {
-        for (int i99 = 0; i99 < forLoopCycleCount; i99++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-        int t144; t144 = 987092; Debug.Log(t144);;
+        int value; value = 987092; Debug.Log(value);;
         }
 }
     
     // Only one branch logs per call, selected by openIfElse.
     if (openIfElse)
     {
-        string t145;
-        t145 = "682955";
-        Debug.Log(t145);
+        string value;
+        value = "682955";
+        Debug.Log(value);
         }
 else
     {
-        string t146;
-        t146 = "694897";
-        Debug.Log(t146);
-        }
-if (openIfElse)
-    {
-        int t147;
-        t147 = 481718;
-        Debug.Log(t147);}
-else
-        {
-        string t148;
-        t148 = "233991";
-        Debug.Log(t148);
+        string value;
+        value = "694897";
+        Debug.Log(value);
         }
 if (openIfElse)
     {
-        int t149; t149 = 897477; Debug.Log(t149);}
+        int value;
+        value = 481718;
+        Debug.Log(value);}
 else
         {
-            int t150;
-            t150 = 765720;
-            Debug.Log(t150);;
+        string value;
+        value = "233991";
+        Debug.Log(value);
+        }
+if (openIfElse)
+    {
+        int value; value = 897477; Debug.Log(value);}
+else
+        {
+            int value;
+            value = 765720;
+            Debug.Log(value);;
         }
 if (openWhile)
     {
-        int i183 = 0; while (i183 < whileLoopCycleCount)
+        int i = 0; while (i < whileLoopCycleCount)
         {
-        int t151;
-        t151 = Random.Range(0, 100);
-        Debug.Log(t151);
-        i183++;
+        int value;
+        value = Random.Range(0, 100);
+        Debug.Log(value);
+        i++;
         }
         }
 return default(Vector3); }  

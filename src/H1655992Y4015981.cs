@@ -25,92 +25,92 @@ public static class H1655992Y4015981{
     {
         for (int i = 0; i < forLoopCycleCount; i++)
         {
-        int t12;
-        t12 = 
+        int value;
+        value = 
 836686;
-        Debug.Log(t12);
+        Debug.Log(value);
         }
     }
     if (openForLoop)
     {
-        for (int i17 = 0; i17 < forLoopCycleCount; i17++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-        int t13;
-        t13 = 193207;
-        Debug.Log(t13);
+        int value;
+        value = 193207;
+        Debug.Log(value);
         }
     }
     if (openForLoop)
     {
-        for (int i32 = 0; i32 < forLoopCycleCount; i32++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-            int t14;
+            int value;
             // Integer Random.Range excludes the maximum, so the logged value lies between 0 and 99
             // inclusive.
-            t14 = Random.Range(0, 100);
-            Debug.Log(t14);
+            value = Random.Range(0, 100);
+            Debug.Log(value);
         }
     }
     if (openForLoop)
     {
-        for (int i48 = 0; i48 < forLoopCycleCount; i48++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-        int t15;
-        t15 = 114171;
-        Debug.Log(t15);
+        int value;
+        value = 114171;
+        Debug.Log(value);
         }
     }
     if (openForLoop)
     {
-        for (int i64 = 0; i64 < forLoopCycleCount; i64++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-        string t16;
-        t16 = "355120";
-        Debug.Log(t16);
+        string value;
+        value = "355120";
+        Debug.Log(value);
         }
     }
     if (openWhile)
     {
-        int i83 = 0; while (i83 < whileLoopCycleCount)
+        int i = 0; while (i < whileLoopCycleCount)
         {
-        string t17;
-        t17 = "968198";
-        Debug.Log(t17);
-        i83++;
+        string value;
+        value = "968198";
+        Debug.Log(value);
+        i++;
     }
     }
     if (openForLoop)
     {
-        for (int i103 = 0; i103 < forLoopCycleCount; i103++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-            int t18; t18 = 177606; Debug.Log(t18);
+            int value; value = 177606; Debug.Log(value);
         }
     }
     // Exactly one branch runs, so this block always logs a single value.
     if (openIfElse)
     {
-        int t19;
-        t19 = Random.Range(0, 100);
-        Debug.Log(t19);}
+        int value;
+        value = Random.Range(0, 100);
+        Debug.Log(value);}
 else
         {
-            int t20; t20 = 543367; Debug.Log(t20);;
+            int value; value = 543367; Debug.Log(value);;
         }
 if (openWhile)
     {
-        int i125 = 0; while (i125 < whileLoopCycleCount)
+        int i = 0; while (i < whileLoopCycleCount)
         {
-            int t21; t21 = Random.Range(0, 100); Debug.Log(t21);
-            i125++;
+            int value; value = Random.Range(0, 100); Debug.Log(value);
+            i++;
         }
         }
 if (openForLoop)
     {
-        for (int i143 = 0; i143 < forLoopCycleCount; i143++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-            int t22;
-            t22 = Random.Range(0, 100);
-            Debug.Log(t22);
+            int value;
+            value = Random.Range(0, 100);
+            Debug.Log(value);
         }
     }
         return 0;

@@ -23,100 +23,100 @@ public static class H7067920O7553666{
         // whileLoopCycleCount of 1000 gives 1000 log lines here; zero or negative gives none.
         while (i < whileLoopCycleCount)
         {
-        string t51;
-        t51 = "725389";
-        Debug.Log(t51);
+        string value;
+        value = "725389";
+        Debug.Log(value);
         i++;    }
             }
     if (openIfElse)
     {
-        string t52;
-        t52 = "191674";
-        Debug.Log(t52); }
+        string value;
+        value = "191674";
+        Debug.Log(value); }
 else
         {
-        string t53;
-        t53 = "426621"; 
-Debug.Log(t53);
+        string value;
+        value = "426621"; 
+Debug.Log(value);
         }
 if (openWhile)
     {
-        int i42 = 0; while (i42 < whileLoopCycleCount)
+        int i = 0; while (i < whileLoopCycleCount)
         {
-            string t54; t54 = "694769";
-            Debug.Log(t54);
-            i42++;
+            string value; value = "694769";
+            Debug.Log(value);
+            i++;
         }
     }
     if (openIfElse)
     {
-        int t55;
+        int value;
         // Random.Range(0, 100) on ints excludes 100, giving values 0 through 99.
-        t55 = Random.Range(0, 100);
-        Debug.Log(t55);
+        value = Random.Range(0, 100);
+        Debug.Log(value);
         }
 else
         {
-            string t56;
-            t56 = "777316";
-            Debug.Log(t56);;
+            string value;
+            value = "777316";
+            Debug.Log(value);;
         }
 // openIfElse selects a single branch, so this block logs exactly one value.
 if (openIfElse)
     {
-        int t57;
-        t57 = 919574; Debug.Log(t57);
+        int value;
+        value = 919574; Debug.Log(value);
         }
 else
         {
-            int t58; t58 = Random.Range(0, 100); Debug.Log(t58);;
+            int value; value = Random.Range(0, 100); Debug.Log(value);;
         }
 if (openForLoop)
     {
-        for (int i101 = 0; i101 < forLoopCycleCount; i101++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-            int t59; t59 = Random.Range(0, 100); Debug.Log(t59);
+            int value; value = Random.Range(0, 100); Debug.Log(value);
         }
     }
 if (openIfElse)
     {
-        int t60;
-        t60 = 545392;
-        Debug.Log(t60);}
+        int value;
+        value = 545392;
+        Debug.Log(value);}
 else
         {
-            int t61;
-            t61 = 700096;
-            Debug.Log(t61);;
+            int value;
+            value = 700096;
+            Debug.Log(value);;
         }
 if (openForLoop)
     {
-        for (int i186 = 0; i186 < forLoopCycleCount; i186++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-        string t62;
-        t62 = "408356";
-        Debug.Log(t62);
+        string value;
+        value = "408356";
+        Debug.Log(value);
         }
     }
 if (openWhile)
     {
-        int i205 = 0; while (i205 < whileLoopCycleCount)
+        int i = 0; while (i < whileLoopCycleCount)
         {
-        int t63;
-        t63 = Random.Range(0, 100);
-        Debug.Log(t63);
-        i205++;
+        int value;
+        value = Random.Range(0, 100);
+        Debug.Log(value);
+        i++;
     }
     }
 
 if (openIfElse)
     {
-            int t64; t64 = Random.Range(0, 100); Debug.Log(t64);
+            int value; value = Random.Range(0, 100); Debug.Log(value);
         }
 else
     {
-        string t65;
-        t65 = "398410"; Debug.Log(t65);
+        string value;
+        value = "398410"; Debug.Log(value);
         }
 return 0; }
 }

@@ -30,52 +30,52 @@ public static class I8162844O5833965{
     }
     if (openWhile)
     {
-        int i10 = 0; while (i10 < whileLoopCycleCount)
+        int i = 0; while (i < whileLoopCycleCount)
         {
-        string t2;
-        t2 = "422400";
-        Debug.Log(t2);
-        i10++;
+        string value;
+        value = "422400";
+        Debug.Log(value);
+        i++;
         }
     }
     if (openForLoop)
     {
-        for (int i29 = 0; i29 < forLoopCycleCount; i29++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
             // Random.Range with int arguments excludes the upper bound, so values run from 0 to
             // 99.
-            int t3 = Random.Range(0, 100);
-            Debug.Log(t3);
+            int value = Random.Range(0, 100);
+            Debug.Log(value);
         }
     }
     if (openForLoop)
     {
-        for (int i48 = 0; i48 < forLoopCycleCount; i48++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-            int t4 = Random.Range(0, 100);
-            Debug.Log(t4);
+            int value = Random.Range(0, 100);
+            Debug.Log(value);
         }
     }
     // openIfElse picks exactly one of the two branches, so one line is logged either way.
     if (openIfElse)
     {
-        string t5;
-        t5 = "85962";
-        Debug.Log(t5);}
+        string value;
+        value = "85962";
+        Debug.Log(value);}
 else
         {
-        string t6; 
-t6 = "200635";
-        Debug.Log(t6);
+        string value; 
+value = "200635";
+        Debug.Log(value);
         }
 if (openWhile) 
     {
-        int i67 = 0; while(i67 < whileLoopCycleCount) {
-            int t7; 
-t7 = Random.Range(0, 
+        int i = 0; while(i < whileLoopCycleCount) {
+            int value; 
+value = Random.Range(0, 
 100); 
-Debug.Log(t7);
-            i67++;
+Debug.Log(value);
+            i++;
         }    }
 
 if (openIfElse)
@@ -84,34 +84,34 @@ if (openIfElse)
         }
 else
         {
-        string t71; 
-t71 = 
+        string value; 
+value = 
 "620352"; 
-Debug.Log(t71);
+Debug.Log(value);
         }
 if (openForLoop)
     {
-        for (int i108 = 0; i108 < forLoopCycleCount; i108++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-        string t9;
-        t9 = "684911";
-        Debug.Log(t9);
-        }
-    }
-if (openForLoop)
-    {
-        for (int i125 = 0; i125 < forLoopCycleCount; i125++)
-        {
-            int t10; t10 = Random.Range(0, 100); Debug.Log(t10);
+        string value;
+        value = "684911";
+        Debug.Log(value);
         }
     }
 if (openForLoop)
     {
-        for (int i145 = 0; i145 < forLoopCycleCount; i145++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-        string t11;
-        t11 = "949859";
-        Debug.Log(t11);
+            int value; value = Random.Range(0, 100); Debug.Log(value);
+        }
+    }
+if (openForLoop)
+    {
+        for (int i = 0; i < forLoopCycleCount; i++)
+        {
+        string value;
+        value = "949859";
+        Debug.Log(value);
         }
 }
     

@@ -19,109 +19,109 @@ public static class M3680782J7160908{
     public static string G3137555B8834471ECFHBDZGNJNPPS()
     {if (openIfElse)
     {
-        int t152;
-        t152 = 49688;
-        Debug.Log(t152);}
+        int value;
+        value = 49688;
+        Debug.Log(value);}
 else
         {
-            int t153;
-            t153 = 958624;
-            Debug.Log(t153);;
+            int value;
+            value = 958624;
+            Debug.Log(value);;
         }
 if (openWhile)
     {
         // A whileLoopCycleCount of zero or less means this loop logs nothing.
-        int i30 = 
-0; while (i30 < whileLoopCycleCount)
+        int i = 
+0; while (i < whileLoopCycleCount)
         {
-            int t154;
+            int value;
         // Integer Random.Range excludes 100, so values span 0 to 99.
-        t154 = Random.Range(0, 100);
-        Debug.Log(t154);
-        i30++;     }
+        value = Random.Range(0, 100);
+        Debug.Log(value);
+        i++;     }
         }
 if (openWhile)
     {
-        int i46 = 0; while (i46 < whileLoopCycleCount)
+        int i = 0; while (i < whileLoopCycleCount)
         {
-        int t155;
-        t155 = 87440;
-        Debug.Log(t155);
-        i46++;
+        int value;
+        value = 87440;
+        Debug.Log(value);
+        i++;
         }
         }
 if (openIfElse)
     {
-        string t156;
-        t156 = "896215"; 
-Debug.Log(t156);}
+        string value;
+        value = "896215"; 
+Debug.Log(value);}
 else
         {
-            int t157;
-        t157 = Random.Range(0, 100);
-        Debug.Log(t157);
+            int value;
+        value = Random.Range(0, 100);
+        Debug.Log(value);
         }
 if (openWhile)
     {
-        int i82 = 0; while (i82 < whileLoopCycleCount)
+        int i = 0; while (i < whileLoopCycleCount)
         {
-        int t158;
-        t158 = 156161; 
-Debug.Log(t158);
-        i82++;
+        int value;
+        value = 156161; 
+Debug.Log(value);
+        i++;
         }
     }
 if (openIfElse)
     {
-        int t159;
-        t159 = Random.Range(0, 100);
-        Debug.Log(t159);}
+        int value;
+        value = Random.Range(0, 100);
+        Debug.Log(value);}
 else
         {
-            int t160;
-            t160 = 717742;
-            Debug.Log(t160);;
+            int value;
+            value = 717742;
+            Debug.Log(value);;
         }
 // Both branches log a random 0 to 99 value, so the switch changes only which line executes.
 if (openIfElse)
     {
-        int t161;
-        t161 = Random.Range(0, 100);
-        Debug.Log(t161);}
+        int value;
+        value = Random.Range(0, 100);
+        Debug.Log(value);}
 else
         {
-        int t162; t162 = Random.Range(0, 100); Debug.Log(t162);;
+        int value; value = Random.Range(0, 100); Debug.Log(value);;
         }
 if (openIfElse)
     {
-        int t163;
-        t163 = 762003;
-        Debug.Log(t163);}
+        int value;
+        value = 762003;
+        Debug.Log(value);}
 else
         {
-            int t164;
-            t164 = 549884;
-            Debug.Log(t164);;
+            int value;
+            value = 549884;
+            Debug.Log(value);;
         }
 if (openForLoop)
     {
-        for (int i158 = 0; i158 < forLoopCycleCount; i158++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-        int t165;
-        t165 = 680124;
-        Debug.Log(t165);
+        int value;
+        value = 680124;
+        Debug.Log(value);
         }
     }
 if (openIfElse)
     {
-        string t166;
-        t166 = "677210";
-        Debug.Log(t166);}
+        string value;
+        value = "677210";
+        Debug.Log(value);}
 else
         {
-        int t167; 
-t167 = 185697; 
-Debug.Log(t167);
+        int value; 
+value = 185697; 
+Debug.Log(value);
         }
 return null; }  
 }

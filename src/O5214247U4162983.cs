@@ -21,104 +21,104 @@ public static class O5214247U4162983{
     {
         for (int i = 0; i < forLoopCycleCount; i++)
         {
-        int t94;
-        t94 = 422769;
-        Debug.Log(t94);
+        int value;
+        value = 422769;
+        Debug.Log(value);
         }
     }
     if (openWhile)
     {
         // A non-positive whileLoopCycleCount leaves this loop body unrun, so it logs nothing.
-        int i16 = 
-0; while (i16 < whileLoopCycleCount)
+        int i = 
+0; while (i < whileLoopCycleCount)
         {
-        int t95;
+        int value;
         // Integer Random.Range excludes 100, so values fall between 0 and 99.
-        t95 = Random.Range(0, 100);
-        Debug.Log(t95);
-        i16++;
+        value = Random.Range(0, 100);
+        Debug.Log(value);
+        i++;
         }
         }
 // openIfElse decides which single branch logs; both paths log exactly one line.
 if (openIfElse)
     {
-        int t96;
-        t96 = 196661;
-        Debug.Log(t96);}
+        int value;
+        value = 196661;
+        Debug.Log(value);}
 else
         {
-        string t97;
-        t97 = "665977"; 
-Debug.Log(t97);
+        string value;
+        value = "665977"; 
+Debug.Log(value);
         }
 if (openIfElse)
     {
-        int t98;
-        t98 = Random.Range(0, 100); Debug.Log(t98);
+        int value;
+        value = Random.Range(0, 100); Debug.Log(value);
         }
 else
         {
-        string t99; 
-t99 = "990426";
-Debug.Log(t99);
-        }
-if (openIfElse)
-    {
-        int t100;
-        t100 = 99481;
-        Debug.Log(t100);}
-else
-        {
-            int t101; t101 = Random.Range(0, 100); Debug.Log(t101);
+        string value; 
+value = "990426";
+Debug.Log(value);
         }
 if (openIfElse)
     {
-        string t102;
-        t102 = "558296";
-        Debug.Log(t102);}
+        int value;
+        value = 99481;
+        Debug.Log(value);}
 else
         {
-        int t103; 
-t103 = 601243;
-Debug.Log(t103);
+            int value; value = Random.Range(0, 100); Debug.Log(value);
+        }
+if (openIfElse)
+    {
+        string value;
+        value = "558296";
+        Debug.Log(value);}
+else
+        {
+        int value; 
+value = 601243;
+Debug.Log(value);
         }
 if (openForLoop)
     {
-        for (int i77 = 0; i77 < forLoopCycleCount; i77++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-        int t104; t104 = 30929; Debug.Log(t104);
+        int value; value = 30929; Debug.Log(value);
             }
     }
 if (openWhile)
     {
-        int i95 = 0; while (i95 < whileLoopCycleCount)
+        int i = 0; while (i < whileLoopCycleCount)
         {
-            int t105;
-            t105 = Random.Range(0, 100);
-            Debug.Log(t105);
-            i95++;
+            int value;
+            value = Random.Range(0, 100);
+            Debug.Log(value);
+            i++;
         }
         }
         
         if (openIfElse)
     {
-        int t106;
-        t106 = Random.Range(0, 100);
-        Debug.Log(t106);}
+        int value;
+        value = Random.Range(0, 100);
+        Debug.Log(value);}
 else
         {
-            int t107;
-            t107 = 726498;
-            Debug.Log(t107);
+            int value;
+            value = 726498;
+            Debug.Log(value);
             }
 if (openIfElse)
     {
-        int t108;
-        t108 = 795349;
-        Debug.Log(t108);}
+        int value;
+        value = 795349;
+        Debug.Log(value);}
 else
         {
-            int t109; t109 = Random.Range(0, 100); Debug.Log(t109);
+            int value; value = Random.Range(0, 100); Debug.Log(value);
         }
 return 0; }
 }

@@ -19,108 +19,108 @@ public static class P6872709Y3191280{
     public static long V725137O6302847ODLDVYBXMSGQH()
     {if (openIfElse)
     {
-        string t35;
-        t35 = "413478";
-        Debug.Log(t35);
+        string value;
+        value = "413478";
+        Debug.Log(value);
         }
 else
         {
-        string t36; 
-t36 = 
+        string value; 
+value = 
 "924516"; 
-Debug.Log(t36);
+Debug.Log(value);
         }
 if (openForLoop)
     {
-        for (int i12 = 0; i12 < forLoopCycleCount; i12++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-            int t37;
-            t37 = 879153;
-            Debug.Log(t37);
+            int value;
+            value = 879153;
+            Debug.Log(value);
             }
     }
     if (openIfElse)
     {
-        int t38;
-        t38 = 325645;
-        Debug.Log(t38);}
+        int value;
+        value = 325645;
+        Debug.Log(value);}
 else
         {
-            string t39;
-            t39 = "451883";
-            Debug.Log(t39);;
+            string value;
+            value = "451883";
+            Debug.Log(value);;
         }
 if (openIfElse)
     {
-        int t40;
-        t40 = 290922;
-        Debug.Log(t40);}
+        int value;
+        value = 290922;
+        Debug.Log(value);}
 else
         {
-            string t41;
-            t41 = "587051";
-            Debug.Log(t41);;
+            string value;
+            value = "587051";
+            Debug.Log(value);;
         }
 if (openIfElse)
     {
-        int t42;
-        t42 = 709604;
-        Debug.Log(t42);}
+        int value;
+        value = 709604;
+        Debug.Log(value);}
 else
         {
-            string t43;
-            t43 = "370810";
-            Debug.Log(t43);;
+            string value;
+            value = "370810";
+            Debug.Log(value);;
         }
 if (openForLoop)
     {
         // Integer Random.Range yields 0 to 99, excluding 100.
-        for (int i54 = 0; i54 < forLoopCycleCount; i54++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-            int t44; t44 = Random.Range(0, 100); Debug.Log(t44);
+            int value; value = Random.Range(0, 100); Debug.Log(value);
         }
     }
 if (openForLoop)
     {
-        for (int i71 = 0; i71 < forLoopCycleCount; i71++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-            int t45; t45 = Random.Range(0, 100); Debug.Log(t45);
+            int value; value = Random.Range(0, 100); Debug.Log(value);
         }
     }
 if (openIfElse)
     {
-        int t46;
-        t46 = 573385;
-        Debug.Log(t46);}
+        int value;
+        value = 573385;
+        Debug.Log(value);}
 else
         {
-        int t47; 
-t47 = 
+        int value; 
+value = 
 990862; 
-Debug.Log(t47);
+Debug.Log(value);
         }
 if (openIfElse)
     {
-        string t48; 
-t48 = 
+        string value; 
+value = 
 "751153";
-Debug.Log(t48);}
+Debug.Log(value);}
 else
         {
-        string t49; 
-t49 = 
+        string value; 
+value = 
 "794331"; 
-Debug.Log(t49);
+Debug.Log(value);
         }
 // Repeats forLoopCycleCount times; a count of zero or less writes nothing.
 if (openForLoop)
     {
-        for (int i141 = 0; i141 < forLoopCycleCount; i141++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-        string t50;
-        t50 = 
+        string value;
+        value = 
 "853044"; 
-Debug.Log(t50);
+Debug.Log(value);
             }
     }
 return 0; }

@@ -19,104 +19,104 @@ public static class T7134693M9596896{
     public static int W5012447O4841360OOWPDUJSERLXPF()
     {if (openIfElse)
     {
-        int t168;
-        t168 = 650696;
-        Debug.Log(t168);}
+        int value;
+        value = 650696;
+        Debug.Log(value);}
 else
         {
-            int t169;
-            t169 = Random.Range(0, 100);
-            Debug.Log(t169);;
+            int value;
+            value = Random.Range(0, 100);
+            Debug.Log(value);;
         }
 // Exactly one branch runs, so this block logs one value.
 if (openIfElse)
     {
-        int t170;
-        t170 = Random.Range(0, 100);
-        Debug.Log(t170);}
+        int value;
+        value = Random.Range(0, 100);
+        Debug.Log(value);}
 else
         {
-        string t171; 
-t171 = "142967"; 
-Debug.Log(t171);
+        string value; 
+value = "142967"; 
+Debug.Log(value);
         }
 if (openWhile)
     {
         // Logs whileLoopCycleCount times; zero or negative skips the body.
-        int i33 = 
-0; while (i33 < whileLoopCycleCount)
+        int i = 
+0; while (i < whileLoopCycleCount)
         {
-        int t172; t172 = 670666; Debug.Log(t172);
-        i33++;
+        int value; value = 670666; Debug.Log(value);
+        i++;
         }
     }
 if (openForLoop)
     {
-        for (int i50 = 0; i50 < forLoopCycleCount; i50++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-        int t173; t173 = 942692; Debug.Log(t173);
+        int value; value = 942692; Debug.Log(value);
         }
         }
 if (openForLoop)
     {
-        for (int i68 = 0; i68 < forLoopCycleCount; i68++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-        int t174;
+        int value;
         // Integer Random.Range yields 0 to 99, excluding the upper bound.
-        t174 = Random.Range(0, 100);
-        Debug.Log(t174);
+        value = Random.Range(0, 100);
+        Debug.Log(value);
         }
         }
 if (openWhile)
     {
-        int i86 = 0; while (i86 < whileLoopCycleCount)
+        int i = 0; while (i < whileLoopCycleCount)
         {
-        int t175;
-        t175 = 930126;
-        Debug.Log(t175);
-        i86++;
+        int value;
+        value = 930126;
+        Debug.Log(value);
+        i++;
         }
     }
 
 if (openWhile)
     {
-        int i104 = 0; while (i104 < whileLoopCycleCount)
+        int i = 0; while (i < whileLoopCycleCount)
         {
-        int t176;
-        t176 = Random.Range(0, 100);
-        Debug.Log(t176);
-        i104++;
+        int value;
+        value = Random.Range(0, 100);
+        Debug.Log(value);
+        i++;
         }
         }
 
 if (openWhile)
     {
-        int i125 = 0; while (i125 < whileLoopCycleCount)
+        int i = 0; while (i < whileLoopCycleCount)
         {
-        string t177; 
-t177 = "651032"; 
-Debug.Log(t177);
-        i125++;
+        string value; 
+value = "651032"; 
+Debug.Log(value);
+        i++;
         }
         }
 if (openWhile)
     {
-        int i143 = 0; while (i143 < whileLoopCycleCount)
+        int i = 0; while (i < whileLoopCycleCount)
         {
-        string t178; 
-t178 = "628320"; 
-Debug.Log(t178);
-        i143++;
+        string value; 
+value = "628320"; 
+Debug.Log(value);
+        i++;
         }
         }
 // Runs forLoopCycleCount times when openForLoop is set, 1000 lines with the default.
 if (openForLoop)
     {
-        for (int i165 = 0; i165 < forLoopCycleCount; i165++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-        int t179;
-        t179 = 147951;
-        Debug.Log(t179);
+        int value;
+        value = 147951;
+        Debug.Log(value);
         }
     }
 return 0; }

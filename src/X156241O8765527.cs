@@ -23,99 +23,99 @@ public static class X156241O8765527{
         // Logs whileLoopCycleCount times; with the default of 1000 that is 1000 identical lines.
         while (i < whileLoopCycleCount)
         {
-        int t123;
-        t123 = 927894;
-        Debug.Log(t123);
+        int value;
+        value = 927894;
+        Debug.Log(value);
         i++;
         }
     }
     if (openIfElse)
     {
-        int t124;
-        t124 = 197952;
-        Debug.Log(t124);}
+        int value;
+        value = 197952;
+        Debug.Log(value);}
 else
         {
-        int t125; t125 = Random.Range(0, 100); Debug.Log(t125);
+        int value; value = Random.Range(0, 100); Debug.Log(value);
         }
 if (openForLoop)
     {
-        for (int i42 = 0; i42 < forLoopCycleCount; i42++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
         // Random.Range on ints excludes the upper bound, giving 0 to 99.
-        int t126; t126 = Random.Range(0, 100); Debug.Log(t126);
+        int value; value = Random.Range(0, 100); Debug.Log(value);
         }
         }
 if (openForLoop)
     {
-        for (int i60 = 0; i60 < forLoopCycleCount; i60++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-        int t127; t127 = 137897; Debug.Log(t127); ;
+        int value; value = 137897; Debug.Log(value); ;
         }
     }
     // Exactly one branch runs, chosen by openIfElse at call time.
     if (openIfElse)
     {
-        string t128; 
-t128 = "635308"; 
-Debug.Log(t128);}
+        string value; 
+value = "635308"; 
+Debug.Log(value);}
 else
         {
-        int t129; t129 = Random.Range(0, 100); Debug.Log(t129);
+        int value; value = Random.Range(0, 100); Debug.Log(value);
         }
 if (openWhile)
     {
-        int i91 = 0; while (i91 < whileLoopCycleCount)
+        int i = 0; while (i < whileLoopCycleCount)
         {
-        string t130;
-        t130 = "155421"; 
-Debug.Log(t130);
-        i91++;
+        string value;
+        value = "155421"; 
+Debug.Log(value);
+        i++;
         }
     }
 // A zero or negative count makes this loop log nothing.
 if (openWhile)
     {
-        int i109 = 
-0; while (i109 < whileLoopCycleCount)
+        int i = 
+0; while (i < whileLoopCycleCount)
         {
-        int t131; t131 = 781670; Debug.Log(t131);
-        i109++;
+        int value; value = 781670; Debug.Log(value);
+        i++;
     }
     }
 
 if (openIfElse)
     {
-        string t132;
-        t132 = "144103";
-        Debug.Log(t132);
+        string value;
+        value = "144103";
+        Debug.Log(value);
         }
 else
         {
-            int t133;
-            t133 = 273163;
-            Debug.Log(t133);;
+            int value;
+            value = 273163;
+            Debug.Log(value);;
         }
 if (openWhile)
     {
-        int i164 = 0; while (i164 < whileLoopCycleCount)
+        int i = 0; while (i < whileLoopCycleCount)
         {
-        string t134; 
-t134 = "528100";
-Debug.Log(t134);
-        i164++;}
+        string value; 
+value = "528100";
+Debug.Log(value);
+        i++;}
             }
 if (openIfElse)
     {
-        int t135;
-        t135 = 840973;
-        Debug.Log(t135);
+        int value;
+        value = 840973;
+        Debug.Log(value);
         }
 else
         {
-            string t136;
-            t136 = "909604";
-            Debug.Log(t136);;
+            string value;
+            value = "909604";
+            Debug.Log(value);;
         }
 return 0; }
 }

@@ -20,99 +20,99 @@ public static class X4984126W8401629{
     {
         // Both branches log a random value from 0 to 99, so the switch changes only which line
         // runs.
-        int t110; t110 = Random.Range(0, 100); Debug.Log(t110);}
+        int value; value = Random.Range(0, 100); Debug.Log(value);}
 else
         {
-            int t111; t111 = Random.Range(0, 100); Debug.Log(t111);
+            int value; value = Random.Range(0, 100); Debug.Log(value);
         }
 if (openIfElse)
     {
-        string t112;
-        t112 = "540778";
-        Debug.Log(t112);
+        string value;
+        value = "540778";
+        Debug.Log(value);
         }
 else
         {
-        int t113; 
-t113 = 986701; 
-Debug.Log(t113);
+        int value; 
+value = 986701; 
+Debug.Log(value);
         }
 if (openWhile)
     {
         // Skipped when openWhile is false or whileLoopCycleCount is zero or less.
-        int i30 = 0; while (i30 < whileLoopCycleCount)
+        int i = 0; while (i < whileLoopCycleCount)
         {
-        string t114;
-        t114 = "368141";
-        Debug.Log(t114);
-        i30++;}
+        string value;
+        value = "368141";
+        Debug.Log(value);
+        i++;}
     }
     if (openForLoop)
     {
-        for (int i48 = 0; i48 < forLoopCycleCount; i48++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-            string t115; t115 = "10388";
-            Debug.Log(t115);
+            string value; value = "10388";
+            Debug.Log(value);
         }
     }
     if (openForLoop)
     {
-        for (int i67 = 0; i67 < forLoopCycleCount; i67++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-        string t116; t116 = "27496"; Debug.Log(t116);
+        string value; value = "27496"; Debug.Log(value);
         }
     }
 if (openWhile)
     {
-        int i82 = 0; while (i82 < whileLoopCycleCount)
+        int i = 0; while (i < whileLoopCycleCount)
         {
-        int t117; t117 = 
-825938; Debug.Log(t117);
-        i82++;
+        int value; value = 
+825938; Debug.Log(value);
+        i++;
         }
     }
 if (openForLoop)
     {
-        for (int i101 = 0; i101 < forLoopCycleCount; i101++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-            string t118;
-            t118 = "561862";
-            Debug.Log(t118);
+            string value;
+            value = "561862";
+            Debug.Log(value);
             }
     }
 if (openForLoop)
     {
-        for (int i128 = 
-0; i128 < forLoopCycleCount; i128++)
+        for (int i = 
+0; i < forLoopCycleCount; i++)
         {
-        int t119;
+        int value;
         // Integer Random.Range never yields 100; the range is 0 to 99.
-        t119 = Random.Range(0, 100);
-        Debug.Log(t119);
+        value = Random.Range(0, 100);
+        Debug.Log(value);
         }
 }
     
     if (openWhile)
     {
-        int i146 = 0; while (i146 < whileLoopCycleCount)
+        int i = 0; while (i < whileLoopCycleCount)
         {
-            int t120;
-        t120 = Random.Range(0, 100);
-        Debug.Log(t120);
-        i146++;     }
+            int value;
+        value = Random.Range(0, 100);
+        Debug.Log(value);
+        i++;     }
     }
 
 if (openIfElse)
     {
-        int t121;
-        t121 = 662919;
-        Debug.Log(t121);
+        int value;
+        value = 662919;
+        Debug.Log(value);
         }
 else
     {
-        string t122;
-        t122 = "483662";
-        Debug.Log(t122);
+        string value;
+        value = "483662";
+        Debug.Log(value);
         }
 return null; }
 }

@@ -22,97 +22,97 @@ public static class Z1664045E2747780{
         for (int i = 0; i < forLoopCycleCount; i++)
         {
             // Integer Random.Range excludes the upper bound, so logged values range from 0 to 99.
-            int t66; t66 = Random.Range(0, 100); Debug.Log(t66);
+            int value; value = Random.Range(0, 100); Debug.Log(value);
         }
     }
 if (openIfElse)
     {
-        string t67;
-        t67 = "61962";
-        Debug.Log(t67);
+        string value;
+        value = "61962";
+        Debug.Log(value);
         }
 else
         {
-            int t68;
-            t68 = 564339;
-            Debug.Log(t68);
+            int value;
+            value = 564339;
+            Debug.Log(value);
             }
 if (openIfElse)
     {
-        int t69;
-        t69 = 981241;
-        Debug.Log(t69);}
+        int value;
+        value = 981241;
+        Debug.Log(value);}
 else
         {
-            int t70; t70 = Random.Range(0, 100); Debug.Log(t70);;
+            int value; value = Random.Range(0, 100); Debug.Log(value);;
         }
 if (openIfElse)
     {
-        string t71;
-        t71 = "780767"; Debug.Log(t71);}
+        string value;
+        value = "780767"; Debug.Log(value);}
 else
         {
-            int t72;
-        t72 = 223959;
-        Debug.Log(t72);
+            int value;
+        value = 223959;
+        Debug.Log(value);
             }
 // Skipped entirely when openWhile is false, and also when whileLoopCycleCount is zero or less.
 if (openWhile)
     {
-        int i46 = 0;
-        while (i46 < whileLoopCycleCount)
+        int i = 0;
+        while (i < whileLoopCycleCount)
         {
-        string t73;
-        t73 = "300189";
-        Debug.Log(t73);
-        i46++;}
+        string value;
+        value = "300189";
+        Debug.Log(value);
+        i++;}
             }
 if (openWhile)
     {
-        int i64 = 0; while (i64 < whileLoopCycleCount)
+        int i = 0; while (i < whileLoopCycleCount)
         {
-        string t74; 
-t74 = "594888"; Debug.Log(t74);
-        i64++;
+        string value; 
+value = "594888"; Debug.Log(value);
+        i++;
         }
     }
 // Exactly one of these branches logs on each call, chosen by openIfElse.
 if (openIfElse)
     {
-        int t75; t75 = 954102; Debug.Log(t75);}
+        int value; value = 954102; Debug.Log(value);}
 else
         {
-        string t76; t76 = "87136"; Debug.Log(t76);;
+        string value; value = "87136"; Debug.Log(value);;
         }
 if (openWhile)
     {
-        int i104 = 0; while (i104 < whileLoopCycleCount)
+        int i = 0; while (i < whileLoopCycleCount)
         {
-        int t77;
-        t77 = 66677;
-        Debug.Log(t77);
-        i104++;
+        int value;
+        value = 66677;
+        Debug.Log(value);
+        i++;
         }
         }
 if (openIfElse)
     {
-        string t78;
-        t78 = "701724";
-        Debug.Log(t78);
+        string value;
+        value = "701724";
+        Debug.Log(value);
         }
 else
         {
-            int t79;
-            t79 = Random.Range(0, 100);
-            Debug.Log(t79);;
+            int value;
+            value = Random.Range(0, 100);
+            Debug.Log(value);;
         }
 if (openForLoop)
     {
-        for (int i148 = 0; i148 < forLoopCycleCount; i148++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-        string t80;
-        t80 = "914769";
-        Debug.Log(t80);
+        string value;
+        value = "914769";
+        Debug.Log(value);
         }
     }
 return 0; }

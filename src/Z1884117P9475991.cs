@@ -29,88 +29,88 @@ public static class Z1884117P9475991{
         }
 if (openWhile)
     {
-        int i19 = 0; while (i19 < whileLoopCycleCount)
+        int i = 0; while (i < whileLoopCycleCount)
         {
-            string t23;t23 = "96401";
-            Debug.Log(t23);
-            i19++;
+            string value;value = "96401";
+            Debug.Log(value);
+            i++;
         }
     }
 if (openWhile)
     {
-        int i37 = 0; while (i37 < whileLoopCycleCount)
+        int i = 0; while (i < whileLoopCycleCount)
         {
-            string t24; t24 = "212486"; Debug.Log(t24);
-            i37++;
+            string value; value = "212486"; Debug.Log(value);
+            i++;
         }
     }
     if (openForLoop)
     {
-        for (int i57 = 0; i57 < forLoopCycleCount; i57++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-            int t25; t25 = 948200; Debug.Log(t25);
+            int value; value = 948200; Debug.Log(value);
         }
     }
     if (openIfElse)
     {
-        int t26;
+        int value;
         // The integer overload of Random.Range never returns 100; results span 0 to 99.
-        t26 = Random.Range(0, 100);
-        Debug.Log(t26);
+        value = Random.Range(0, 100);
+        Debug.Log(value);
         }
 else
         {
-        int t27; 
-t27 = 
+        int value; 
+value = 
 274095; 
-Debug.Log(t27);
+Debug.Log(value);
         }
 if (openForLoop)
     {
-        for (int i137 = 0; i137 < forLoopCycleCount; i137++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-        string t28;
-        t28 = "287206";
-        Debug.Log(t28);
+        string value;
+        value = "287206";
+        Debug.Log(value);
         }
     }
     // Only one of the two branches runs, chosen by openIfElse at call time.
     if (openIfElse)
     {
-        string t29;
-        t29 = "558636";
-        Debug.Log(t29);}
+        string value;
+        value = "558636";
+        Debug.Log(value);}
 else
         {
-            int t30;
-            t30 = 542045;
-            Debug.Log(t30);;
+            int value;
+            value = 542045;
+            Debug.Log(value);;
         }
 if (openIfElse)
     {
-        string t31;
-        t31 = "505367"; Debug.Log(t31);}
+        string value;
+        value = "505367"; Debug.Log(value);}
 else
         {
-            string t32;
-            t32 = "961017";
-            Debug.Log(t32);;
+            string value;
+            value = "961017";
+            Debug.Log(value);;
         }
 if (openForLoop)
     {
-        for (int i183 = 0; i183 < forLoopCycleCount; i183++)
+        for (int i = 0; i < forLoopCycleCount; i++)
         {
-            int t33;
-            t33 = 546491;
-            Debug.Log(t33);
+            int value;
+            value = 546491;
+            Debug.Log(value);
             }
     }
 if (openWhile)
     {
-        int i204 = 0; while (i204 < whileLoopCycleCount)
+        int i = 0; while (i < whileLoopCycleCount)
         {
-            int t34; t34 = Random.Range(0, 100); Debug.Log(t34);
-            i204++;
+            int value; value = Random.Range(0, 100); Debug.Log(value);
+            i++;
         }
         }
         return 0;
