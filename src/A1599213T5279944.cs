@@ -35,7 +35,7 @@ else
         {
             int value;
             value = 501840;
-            Debug.Log(value);;
+            Debug.Log(value);
         }
 // forLoopCycleCount controls the repeats; zero or negative skips the body.
 if (openForLoop)

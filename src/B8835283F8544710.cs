@@ -56,7 +56,7 @@ else
         {
             int value;
             value = Random.Range(0, 100);
-            Debug.Log(value);;
+            Debug.Log(value);
         }
 if (openIfElse)
     {
@@ -67,7 +67,7 @@ else
         {
             int value;
             value = 678566;
-            Debug.Log(value);;
+            Debug.Log(value);
         }
 if (openIfElse)
     {
@@ -78,7 +78,7 @@ else
         {
             string value; 
 value = "284415";
-Debug.Log(value);;
+Debug.Log(value);
         }
 // A forLoopCycleCount of zero or less skips this loop entirely.
 if (openForLoop)
@@ -109,7 +109,7 @@ else
         {
             int value;
             value = Random.Range(0, 100);
-            Debug.Log(value);;
+            Debug.Log(value);
         }
 if (openIfElse)
     {

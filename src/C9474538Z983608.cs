@@ -38,7 +38,7 @@ else
         {
             int value;
             value = 685707;
-            Debug.Log(value);;
+            Debug.Log(value);
         }
 if (openForLoop)
     {
@@ -71,7 +71,7 @@ if (openForLoop)
     {
         for (int i = 0; i < forLoopCycleCount; i++)
         {
-        int value; value = 987092; Debug.Log(value);;
+        int value; value = 987092; Debug.Log(value);
         }
 }
     
@@ -106,7 +106,7 @@ else
         {
             int value;
             value = 765720;
-            Debug.Log(value);;
+            Debug.Log(value);
         }
 if (openWhile)
     {

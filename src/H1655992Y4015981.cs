@@ -94,7 +94,7 @@ public static class H1655992Y4015981{
         Debug.Log(value);}
 else
         {
-            int value; value = 543367; Debug.Log(value);;
+            int value; value = 543367; Debug.Log(value);
         }
 if (openWhile)
     {

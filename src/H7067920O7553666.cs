@@ -59,7 +59,7 @@ else
         {
             string value;
             value = "777316";
-            Debug.Log(value);;
+            Debug.Log(value);
         }
 // openIfElse selects a single branch, so this block logs exactly one value.
 if (openIfElse)
@@ -69,7 +69,7 @@ if (openIfElse)
         }
 else
         {
-            int value; value = Random.Range(0, 100); Debug.Log(value);;
+            int value; value = Random.Range(0, 100); Debug.Log(value);
         }
 if (openForLoop)
     {
@@ -87,7 +87,7 @@ else
         {
             int value;
             value = 700096;
-            Debug.Log(value);;
+            Debug.Log(value);
         }
 if (openForLoop)
     {

@@ -26,7 +26,7 @@ else
         {
             int value;
             value = 958624;
-            Debug.Log(value);;
+            Debug.Log(value);
         }
 if (openWhile)
     {
@@ -80,7 +80,7 @@ else
         {
             int value;
             value = 717742;
-            Debug.Log(value);;
+            Debug.Log(value);
         }
 // Both branches log a random 0 to 99 value, so the switch changes only which line executes.
 if (openIfElse)
@@ -90,7 +90,7 @@ if (openIfElse)
         Debug.Log(value);}
 else
         {
-        int value; value = Random.Range(0, 100); Debug.Log(value);;
+        int value; value = Random.Range(0, 100); Debug.Log(value);
         }
 if (openIfElse)
     {
@@ -101,7 +101,7 @@ else
         {
             int value;
             value = 549884;
-            Debug.Log(value);;
+            Debug.Log(value);
         }
 if (openForLoop)
     {

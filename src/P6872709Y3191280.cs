@@ -48,7 +48,7 @@ else
         {
             string value;
             value = "451883";
-            Debug.Log(value);;
+            Debug.Log(value);
         }
 if (openIfElse)
     {
@@ -59,7 +59,7 @@ else
         {
             string value;
             value = "587051";
-            Debug.Log(value);;
+            Debug.Log(value);
         }
 if (openIfElse)
     {
@@ -70,7 +70,7 @@ else
         {
             string value;
             value = "370810";
-            Debug.Log(value);;
+            Debug.Log(value);
         }
 if (openForLoop)
     {

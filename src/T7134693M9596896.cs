@@ -26,7 +26,7 @@ else
         {
             int value;
             value = Random.Range(0, 100);
-            Debug.Log(value);;
+            Debug.Log(value);
         }
 // Exactly one branch runs, so this block logs one value.
 if (openIfElse)

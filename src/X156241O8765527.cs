@@ -94,7 +94,7 @@ else
         {
             int value;
             value = 273163;
-            Debug.Log(value);;
+            Debug.Log(value);
         }
 if (openWhile)
     {
@@ -115,7 +115,7 @@ else
         {
             string value;
             value = "909604";
-            Debug.Log(value);;
+            Debug.Log(value);
         }
 return 0; }
 }

@@ -44,7 +44,7 @@ if (openIfElse)
         Debug.Log(value);}
 else
         {
-            int value; value = Random.Range(0, 100); Debug.Log(value);;
+            int value; value = Random.Range(0, 100); Debug.Log(value);
         }
 if (openIfElse)
     {
@@ -82,7 +82,7 @@ if (openIfElse)
         int value; value = 954102; Debug.Log(value);}
 else
         {
-        string value; value = "87136"; Debug.Log(value);;
+        string value; value = "87136"; Debug.Log(value);
         }
 if (openWhile)
     {
@@ -104,7 +104,7 @@ else
         {
             int value;
             value = Random.Range(0, 100);
-            Debug.Log(value);;
+            Debug.Log(value);
         }
 if (openForLoop)
     {

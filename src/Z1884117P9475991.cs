@@ -84,7 +84,7 @@ else
         {
             int value;
             value = 542045;
-            Debug.Log(value);;
+            Debug.Log(value);
         }
 if (openIfElse)
     {
@@ -94,7 +94,7 @@ else
         {
             string value;
             value = "961017";
-            Debug.Log(value);;
+            Debug.Log(value);
         }
 if (openForLoop)
     {
