@@ -13,10 +13,7 @@ public static class P3100412D807372
     /// </summary>
     public static object N7251849P2791772YJXZECLMG()
     {
-        // The switch is copied once here, but the later if/else blocks read the field directly, so
-        // only this first block uses the copy.
-        bool openIfElse_s1 = openIfElse;
-        if (openIfElse_s1)
+        if (openIfElse)
         {
             Debug.Log(772012);
         }
