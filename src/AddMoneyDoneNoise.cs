@@ -1,5 +1,5 @@
 /// <summary>
-/// Switches apply only to this class. Clearing all three flags makes the call log nothing at all.
+/// Switches apply only to this class. Clearing all three flags still logs the four if/else lines.
 /// </summary>
 public static class AddMoneyDoneNoise
 {
